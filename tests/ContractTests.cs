@@ -9,14 +9,14 @@ namespace Tests;
 
 public class ContractTests
 {
-    const string Model = """{"Name":"Ann","Role":0,"DeviceType":1""";
+    static readonly string Add = $$"""{"CorrelationId":"{{Guid.Empty}}","Model":{"Name":"Ann","Role":0,"DeviceType":1""";
 
     [Fact]
     public void AddUserToContactsNeedsMacAddressThoughNullIsTaken()
     {
-        var add = JsonSerializer.Deserialize<AddUserToContacts>($$$"""{"CorrelationId":"{{{Guid.Empty}}}","Model":{{{Model}}},"MacAddress":null}}""")!;
+        var add = JsonSerializer.Deserialize<AddUserToContacts>(Add + ""","MacAddress":null}}""")!;
         Assert.Null(add.Model.MacAddress);
-        Assert.Throws<JsonException>(() => JsonSerializer.Deserialize<AddUserToContacts>($$$"""{"CorrelationId":"{{{Guid.Empty}}}","Model":{{{Model}}}}}"""));
+        Assert.Throws<JsonException>(() => JsonSerializer.Deserialize<AddUserToContacts>(Add + "}}"));
     }
 
     [Fact]
